@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class HMRandom : MonoBehaviour {
+    float x, y;
     void Start() {
         // Random.Range with floats includes both ends, so x lies within [-1.4, 1.4]; it is
         // rerolled only on wrap.

@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class HeliMove : MonoBehaviour {
+    float y;
     /// <summary>
     /// Movement is per frame, not per second, so fall speed depends on frame rate.
     /// </summary>
